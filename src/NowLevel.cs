@@ -1,0 +1,31 @@
+using UnityEngine;
+
+public class NowLevel : MonoBehaviour
+{
+    public GameObject Player;
+    public static GameObject S_Player;
+    public GameObject A;
+    public static GameObject S_A;
+    public GameObject W;
+    public static GameObject S_W;
+    public GameObject T;
+    public static GameObject S_T;
+    public GameObject Y;
+    public static GameObject S_Y;
+    private void Start()
+    {
+        // Static copies let other scripts reach these objects without a reference; they hold the
+        // last NowLevel started.
+        S_Player = Player;
+        S_A = A;
+        S_W = W;
+        S_T = T;
+        S_Y = Y;
+
+        // The saved level name must match an active scene object with at least one child,
+        // otherwise Find returns null and this throws.
+        GameObject
+            n = GameObject.Find(PlayerPrefs.GetString("Level")).transform.GetChild(0).gameObject;
+        n.SetActive(true);
+    }
+}
