@@ -12,7 +12,7 @@ public class GeZiYScript : MonoBehaviour
     private void OnTriggerEnter2D(Collider2D collision)
     {
         // Sets a static flag and spawns the change effect at this tile's position.
-        MusicManager.isY = true;
+        MainMusic.isY = true;
         Instantiate(GeZiChangeObj, transform.position, Quaternion.identity);
     }
 }

@@ -12,6 +12,8 @@ public class NowLevel : MonoBehaviour
     public static GameObject S_T;
     public GameObject Y;
     public static GameObject S_Y;
+    public GameObject O;
+    public static GameObject S_O;
     private void Start()
     {
         // Static copies let other scripts reach these objects without a reference; they hold the
@@ -21,6 +23,7 @@ public class NowLevel : MonoBehaviour
         S_W = W;
         S_T = T;
         S_Y = Y;
+        S_O = O;
 
         // The saved level name must match an active scene object with at least one child,
         // otherwise Find returns null and this throws.
