@@ -25,10 +25,10 @@ public class NowLevel : MonoBehaviour
         S_Y = Y;
         S_O = O;
 
-        // The saved level name must match an active scene object with at least one child,
-        // otherwise Find returns null and this throws.
+        // The saved level name, Level_1 on a fresh game, names an active scene object whose first
+        // child holds that level.
         GameObject
-            n = GameObject.Find(PlayerPrefs.GetString("Level")).transform.GetChild(0).gameObject;
+            n = GameObject.Find(PlayerPrefs.GetString("Level", "Level_1")).transform.GetChild(0).gameObject;
         n.SetActive(true);
     }
 }

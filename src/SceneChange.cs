@@ -11,6 +11,7 @@ public class SceneChange : MonoBehaviour
             return;
         }
         Dont.nowLevel++;
+        PlayerPrefs.SetString("Level", "Level_" + Dont.nowLevel);
         ToOne();
     }
     public void ToOne()
