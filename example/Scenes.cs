@@ -26,6 +26,13 @@ public static class Scenes
         dont.AddComponent<ColorChange>().img = dont.AddComponent<Image>();
         new GameObject("InitAD").AddComponent<InitAD>();
         new GameObject("SceneChange").AddComponent<SceneChange>();
+        // The floating settings button and its panel, in screen points.
+        GameObject settings = new GameObject("S");
+        settings.transform.position = new Vector3(100f, 100f);
+        settings.AddComponent<SMove>();
+        GameObject panel = Child("S2", settings.transform);
+        panel.AddComponent<SMove>();
+        panel.SetActive(false);
     }
 
     private static void BuildOne()
