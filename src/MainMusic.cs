@@ -48,8 +48,8 @@ public class MainMusic : MonoBehaviour
     }
 
     /// <summary>
-    /// Other scripts raise the static flags; each plays its clip at most once per frame and is
-    /// cleared even when effects are off? No, only cleared while isYX is true.
+    /// Other scripts raise the flags; each plays its clip at most once per frame, and is cleared
+    /// only while isYX is true.
     /// </summary>
     private void Update()
     {
