@@ -1,18 +1,16 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 20 is built by the shared level base class from the overrides below. Every coordinate is a
 /// whole number on a small grid centred on the origin.
 /// </summary>
 public class Level_20 : LevelAll
 {
-    public Level_20()
-    {
-    }
-
     public override void ADDir()
     {
         // Thirteen extra positions, given as Vector3 with z left at zero. Several, such as (6,0)
         // and (-5,2), lie outside the span of the A_Vec cells.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(4f, 0f), new UnityEngine.Vector3(-5f, 0f), new UnityEngine.Vector3(5f, 0f), new UnityEngine.Vector3(3f, 2f), new UnityEngine.Vector3(0f, 1f), new UnityEngine.Vector3(1f, 4f), new UnityEngine.Vector3(-1f, 3f), new UnityEngine.Vector3(0f, -5f), new UnityEngine.Vector3(-5f, 2f), new UnityEngine.Vector3(2f, 2f), new UnityEngine.Vector3(-1f, -4f), new UnityEngine.Vector3(-1f, 4f), new UnityEngine.Vector3(6f, 0f) });
+        AD_Dir(new Vector3[] { new Vector3(4f, 0f), new Vector3(-5f, 0f), new Vector3(5f, 0f), new Vector3(3f, 2f), new Vector3(0f, 1f), new Vector3(1f, 4f), new Vector3(-1f, 3f), new Vector3(0f, -5f), new Vector3(-5f, 2f), new Vector3(2f, 2f), new Vector3(-1f, -4f), new Vector3(-1f, 4f), new Vector3(6f, 0f) });
     }
 
     public override void PlayerVec()

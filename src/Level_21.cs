@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 21 is defined by the overrides below on the same integer grid as the other levels.
 /// </summary>
 public class Level_21 : LevelAll
 {
-    public Level_21()
-    {
-    }
-
     public override void ADDir()
     {
         // Five extra positions, with z left at zero.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(-4f, 0f), new UnityEngine.Vector3(-3f, -4f), new UnityEngine.Vector3(0f, -3f), new UnityEngine.Vector3(-2f, 3f), new UnityEngine.Vector3(2f, -1f) });
+        AD_Dir(new Vector3[] { new Vector3(-4f, 0f), new Vector3(-3f, -4f), new Vector3(0f, -3f), new Vector3(-2f, 3f), new Vector3(2f, -1f) });
     }
 
     public override void PlayerVec()

@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 22 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_22 : LevelAll
 {
-    public Level_22()
-    {
-    }
-
     public override void ADDir()
     {
         // Five extra positions, with z at zero. (-5,0) lies left of every AVec cell.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(-2f, -3f), new UnityEngine.Vector3(3f, -1f), new UnityEngine.Vector3(2f, 3f), new UnityEngine.Vector3(-5f, 0f), new UnityEngine.Vector3(-1f, -3f) });
+        AD_Dir(new Vector3[] { new Vector3(-2f, -3f), new Vector3(3f, -1f), new Vector3(2f, 3f), new Vector3(-5f, 0f), new Vector3(-1f, -3f) });
     }
 
     public override void PlayerVec()

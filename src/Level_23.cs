@@ -1,17 +1,15 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 23 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_23 : LevelAll
 {
-    public Level_23()
-    {
-    }
-
     public override void ADDir()
     {
         // Ten extra positions with z at zero. Several, such as (-1,5) and (-3,-5), lie beyond the
         // AVec rows.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(0f, 4f), new UnityEngine.Vector3(-4f, 3f), new UnityEngine.Vector3(-3f, -5f), new UnityEngine.Vector3(3f, 0f), new UnityEngine.Vector3(-1f, 4f), new UnityEngine.Vector3(-4f, 2f), new UnityEngine.Vector3(-2f, -5f), new UnityEngine.Vector3(1f, -3f), new UnityEngine.Vector3(-1f, 5f), new UnityEngine.Vector3(-4f, -1f) });
+        AD_Dir(new Vector3[] { new Vector3(0f, 4f), new Vector3(-4f, 3f), new Vector3(-3f, -5f), new Vector3(3f, 0f), new Vector3(-1f, 4f), new Vector3(-4f, 2f), new Vector3(-2f, -5f), new Vector3(1f, -3f), new Vector3(-1f, 5f), new Vector3(-4f, -1f) });
     }
 
     public override void PlayerVec()

@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 24 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_24 : LevelAll
 {
-    public Level_24()
-    {
-    }
-
     public override void ADDir()
     {
         // Six extra positions with z at zero. (5,-1) lies right of every AVec cell.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(-1f, 3f), new UnityEngine.Vector3(-4f, 0f), new UnityEngine.Vector3(-3f, -2f), new UnityEngine.Vector3(4f, -1f), new UnityEngine.Vector3(-4f, -1f), new UnityEngine.Vector3(5f, -1f) });
+        AD_Dir(new Vector3[] { new Vector3(-1f, 3f), new Vector3(-4f, 0f), new Vector3(-3f, -2f), new Vector3(4f, -1f), new Vector3(-4f, -1f), new Vector3(5f, -1f) });
     }
 
     public override void PlayerVec()

@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 25 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_25 : LevelAll
 {
-    public Level_25()
-    {
-    }
-
     public override void ADDir()
     {
         // Only two extra positions here, with z at zero.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(1f, 3f), new UnityEngine.Vector3(-3f, 2f) });
+        AD_Dir(new Vector3[] { new Vector3(1f, 3f), new Vector3(-3f, 2f) });
     }
 
     public override void PlayerVec()

@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 26 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_26 : LevelAll
 {
-    public Level_26()
-    {
-    }
-
     public override void ADDir()
     {
         // Three extra positions with z at zero. (0,5) lies above the top AVec row, which is 4.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(0f, 5f), new UnityEngine.Vector3(-4f, 3f), new UnityEngine.Vector3(-3f, -2f) });
+        AD_Dir(new Vector3[] { new Vector3(0f, 5f), new Vector3(-4f, 3f), new Vector3(-3f, -2f) });
     }
 
     public override void PlayerVec()

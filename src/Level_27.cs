@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 27 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_27 : LevelAll
 {
-    public Level_27()
-    {
-    }
-
     public override void ADDir()
     {
         // Two extra positions, both in column 1 below the grid, with z at zero.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(1f, -4f), new UnityEngine.Vector3(1f, -5f) });
+        AD_Dir(new Vector3[] { new Vector3(1f, -4f), new Vector3(1f, -5f) });
     }
 
     public override void PlayerVec()

@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 28 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_28 : LevelAll
 {
-    public Level_28()
-    {
-    }
-
     public override void ADDir()
     {
         // Five extra positions with z at zero.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(-4f, 0f), new UnityEngine.Vector3(-3f, 3f), new UnityEngine.Vector3(5f, 2f), new UnityEngine.Vector3(-4f, 2f), new UnityEngine.Vector3(2f, 4f) });
+        AD_Dir(new Vector3[] { new Vector3(-4f, 0f), new Vector3(-3f, 3f), new Vector3(5f, 2f), new Vector3(-4f, 2f), new Vector3(2f, 4f) });
     }
 
     public override void PlayerVec()

@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 29 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_29 : LevelAll
 {
-    public Level_29()
-    {
-    }
-
     public override void ADDir()
     {
         // Three extra positions with z at zero, all above or to the right of the AVec cells.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(5f, 0f), new UnityEngine.Vector3(1f, 5f), new UnityEngine.Vector3(-1f, 4f) });
+        AD_Dir(new Vector3[] { new Vector3(5f, 0f), new Vector3(1f, 5f), new Vector3(-1f, 4f) });
     }
 
     public override void PlayerVec()

@@ -1,17 +1,15 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 30 is defined by the overrides below on a whole-number grid, which runs from column -5 to
 /// 4.
 /// </summary>
 public class Level_30 : LevelAll
 {
-    public Level_30()
-    {
-    }
-
     public override void ADDir()
     {
         // Four extra positions with z at zero. (-6,2) lies one column left of the grid.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(2f, 5f), new UnityEngine.Vector3(-2f, 4f), new UnityEngine.Vector3(-1f, -3f), new UnityEngine.Vector3(-6f, 2f) });
+        AD_Dir(new Vector3[] { new Vector3(2f, 5f), new Vector3(-2f, 4f), new Vector3(-1f, -3f), new Vector3(-6f, 2f) });
     }
 
     public override void PlayerVec()

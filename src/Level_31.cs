@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 31 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_31 : LevelAll
 {
-    public Level_31()
-    {
-    }
-
     public override void ADDir()
     {
         // Five extra positions with z at zero. (0,1) lies inside the AVec span.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(1f, 3f), new UnityEngine.Vector3(3f, 2f), new UnityEngine.Vector3(2f, -2f), new UnityEngine.Vector3(-3f, -1f), new UnityEngine.Vector3(0f, 1f) });
+        AD_Dir(new Vector3[] { new Vector3(1f, 3f), new Vector3(3f, 2f), new Vector3(2f, -2f), new Vector3(-3f, -1f), new Vector3(0f, 1f) });
     }
 
     public override void PlayerVec()

@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 32 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_32 : LevelAll
 {
-    public Level_32()
-    {
-    }
-
     public override void ADDir()
     {
         // Six extra positions with z at zero, several of them beyond the grid edges.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(-1f, -5f), new UnityEngine.Vector3(4f, -4f), new UnityEngine.Vector3(3f, -1f), new UnityEngine.Vector3(-5f, -2f), new UnityEngine.Vector3(0f, 4f), new UnityEngine.Vector3(4f, 1f) });
+        AD_Dir(new Vector3[] { new Vector3(-1f, -5f), new Vector3(4f, -4f), new Vector3(3f, -1f), new Vector3(-5f, -2f), new Vector3(0f, 4f), new Vector3(4f, 1f) });
     }
 
     public override void PlayerVec()

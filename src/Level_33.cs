@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 33 is defined by the overrides below on a whole-number grid.
 /// </summary>
 public class Level_33 : LevelAll
 {
-    public Level_33()
-    {
-    }
-
     public override void ADDir()
     {
         // Four extra positions with z at zero.
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(1f, -2f), new UnityEngine.Vector3(-4f, -1f), new UnityEngine.Vector3(-2f, 1f), new UnityEngine.Vector3(-4f, 0f) });
+        AD_Dir(new Vector3[] { new Vector3(1f, -2f), new Vector3(-4f, -1f), new Vector3(-2f, 1f), new Vector3(-4f, 0f) });
     }
 
     public override void PlayerVec()

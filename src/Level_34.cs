@@ -4,10 +4,6 @@
 /// </summary>
 public class Level_34 : LevelAll
 {
-    public Level_34()
-    {
-    }
-
     public override void PlayerVec()
     {
         Player_Vec(-1f, -1f);

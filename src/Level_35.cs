@@ -3,10 +3,6 @@
 /// </summary>
 public class Level_35 : LevelAll
 {
-    public Level_35()
-    {
-    }
-
     public override void PlayerVec()
     {
         // The start cell (-2,-1) is the first AVec entry.

@@ -3,10 +3,6 @@
 /// </summary>
 public class Level_36 : LevelAll
 {
-    public Level_36()
-    {
-    }
-
     public override void PlayerVec()
     {
         // The start cell (-2,-2) is the first AVec entry.

@@ -1,16 +1,14 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 37 lists cells in AA_Vec, TT_Vec and YY_Vec form: one first value shared by every entry of
 /// the array.
 /// </summary>
 public class Level_37 : LevelAll
 {
-    public Level_37()
-    {
-    }
-
     public override void ADDir()
     {
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(0f, 4f), new UnityEngine.Vector3(3f, 2f), new UnityEngine.Vector3(1f, -2f), new UnityEngine.Vector3(-4f, 1f) });
+        AD_Dir(new Vector3[] { new Vector3(0f, 4f), new Vector3(3f, 2f), new Vector3(1f, -2f), new Vector3(-4f, 1f) });
     }
 
     public override void PlayerVec()

@@ -1,15 +1,13 @@
+using UnityEngine;
+
 /// <summary>
 /// Level 38 mixes the array form AA_Vec and TT_Vec with the single-cell Y_Vec.
 /// </summary>
 public class Level_38 : LevelAll
 {
-    public Level_38()
-    {
-    }
-
     public override void ADDir()
     {
-        AD_Dir(new UnityEngine.Vector3[] { new UnityEngine.Vector3(-1f, 4f), new UnityEngine.Vector3(-3f, 3f) });
+        AD_Dir(new Vector3[] { new Vector3(-1f, 4f), new Vector3(-3f, 3f) });
     }
 
     public override void PlayerVec()
