@@ -27,8 +27,6 @@ public class NowLevel : MonoBehaviour
 
         // The saved level name, Level_1 on a fresh game, names an active scene object whose first
         // child holds that level.
-        GameObject
-            n = GameObject.Find(PlayerPrefs.GetString("Level", "Level_1")).transform.GetChild(0).gameObject;
-        n.SetActive(true);
+        GameObject.Find(PlayerPrefs.GetString("Level", "Level_1")).transform.GetChild(0).gameObject.SetActive(true);
     }
 }

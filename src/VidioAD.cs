@@ -7,8 +7,8 @@ public class VidioAD : MonoBehaviour
     {
         // An ad is shown only when the SDK reports one ready. Otherwise child 3 of this object is
         // shown for 2 seconds and then hidden again by ADFaild.
-        bool b = TGSDK.CouldShowAd("YOUR_AD_SCENE_ID");
-        if (b == true) {
+        if (TGSDK.CouldShowAd("YOUR_AD_SCENE_ID"))
+        {
             TGSDK.ShowAd("YOUR_AD_SCENE_ID");
             // Needs an active object named ADObj in the scene with at least one child, or this
             // line throws.
