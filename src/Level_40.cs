@@ -9,7 +9,7 @@ public class Level_40 : LevelAll
 	{
 		// The array length must match the number of Vector3 entries. Only x and y are set, so z
 		// stays 0.
-		AD_Dir(new Vector3[2] { new Vector3(-2, 0), new Vector3(-1, 2) });
+		AD_Dir(new Vector3[] { new Vector3(-2, 0), new Vector3(-1, 2) });
 	}
 
 	public override void PlayerVec()

@@ -9,7 +9,7 @@ public class Level_41 : LevelAll
 	public override void ADDir()
 	{
 		// Five direction points. The array size 5 must stay equal to the number of entries.
-		AD_Dir(new Vector3[5] { new Vector3(0, -3), new Vector3(3, -1), new Vector3(2, -3), new Vector3(-2, -3), new Vector3(2, -4) });
+		AD_Dir(new Vector3[] { new Vector3(0, -3), new Vector3(3, -1), new Vector3(2, -3), new Vector3(-2, -3), new Vector3(2, -4) });
 	}
 
 	public override void PlayerVec()

@@ -8,7 +8,7 @@ public class Level_42 : LevelAll
 	public override void ADDir()
 	{
 		// The first two direction points mirror each other along the x axis.
-		AD_Dir(new Vector3[3] { new Vector3(4, 0), new Vector3(-4, 0), new Vector3(-2, 2) });
+		AD_Dir(new Vector3[] { new Vector3(4, 0), new Vector3(-4, 0), new Vector3(-2, 2) });
 	}
 
 	public override void PlayerVec()

@@ -7,7 +7,7 @@ public class Level_43 : LevelAll
 {
 	public override void ADDir()
 	{
-		AD_Dir(new Vector3[1] { new Vector3(0, 3) });
+		AD_Dir(new Vector3[] { new Vector3(0, 3) });
 	}
 
 	public override void PlayerVec()

@@ -7,7 +7,7 @@ public class Level_44 : LevelAll
 {
 	public override void ADDir()
 	{
-		AD_Dir(new Vector3[3] { new Vector3(2, -2), new Vector3(-5, -1), new Vector3(-4, -3) });
+		AD_Dir(new Vector3[] { new Vector3(2, -2), new Vector3(-5, -1), new Vector3(-4, -3) });
 	}
 
 	public override void PlayerVec()

@@ -7,7 +7,7 @@ public class Level_45 : LevelAll
 {
 	public override void ADDir()
 	{
-		AD_Dir(new Vector3[1] {new Vector3(-3, 2)});
+		AD_Dir(new Vector3[] {new Vector3(-3, 2)});
 	}
 
 	public override void PlayerVec()

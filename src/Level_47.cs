@@ -8,7 +8,7 @@ public class Level_47 : LevelAll
 {
 	public override void ADDir()
 	{
-		AD_Dir(new Vector3[3] { new Vector3(3, 0), new Vector3(-1, 3), new Vector3(-4, 1) });
+		AD_Dir(new Vector3[] { new Vector3(3, 0), new Vector3(-1, 3), new Vector3(-4, 1) });
 	}
 
 	public override void PlayerVec()

@@ -7,7 +7,7 @@ public class Level_48 : LevelAll
 {
 	public override void ADDir()
 	{
-		AD_Dir(new Vector3[4] { new Vector3(0, -3), new Vector3(-3, -2), new Vector3(-2, 1), new Vector3(2, -1) });
+		AD_Dir(new Vector3[] { new Vector3(0, -3), new Vector3(-3, -2), new Vector3(-2, 1), new Vector3(2, -1) });
 	}
 
 	public override void PlayerVec()

@@ -7,7 +7,7 @@ public class Level_51 : LevelAll
 {
 	public override void ADDir()
 	{
-		AD_Dir(new Vector3[2] { new Vector3(2, 0), new Vector3(-1, 2) });
+		AD_Dir(new Vector3[] { new Vector3(2, 0), new Vector3(-1, 2) });
 	}
 
 	public override void PlayerVec()
@@ -19,11 +19,11 @@ public class Level_51 : LevelAll
 	{
 		// Column -2 is full from y=2 down to y=-2. Each later column holds one cell lower, down to
 		// (2,-3).
-		AA_Vec(-2, new int[5] { 2, 1, 0, -1, -2 });
-		AA_Vec(-1, new int[2] { 1, 0 });
-		AA_Vec(0, new int[1] { -1 });
-		AA_Vec(1, new int[1] { -2 });
-		AA_Vec(2, new int[1] { -3 });
+		AA_Vec(-2, new int[] { 2, 1, 0, -1, -2 });
+		AA_Vec(-1, new int[] { 1, 0 });
+		AA_Vec(0, new int[] { -1 });
+		AA_Vec(1, new int[] { -2 });
+		AA_Vec(2, new int[] { -3 });
 	}
 
 	public override void OVec()

@@ -7,7 +7,7 @@ public class Level_52 : LevelAll
 {
 	public override void ADDir()
 	{
-		AD_Dir(new Vector3[3] { new Vector3(1, 1), new Vector3(0, -3), new Vector3(1, -2) });
+		AD_Dir(new Vector3[] { new Vector3(1, 1), new Vector3(0, -3), new Vector3(1, -2) });
 	}
 
 	public override void PlayerVec()
@@ -19,22 +19,22 @@ public class Level_52 : LevelAll
 	public override void AVec()
 	{
 		// Column -4 gives five cells, from (-4,1) down to (-4,-3).
-		AA_Vec(-4, new int[5] { 1, 0, -1, -2, -3 });
-		AA_Vec(-3, new int[2] { 1, -3 });
-		AA_Vec(-2, new int[5] { 2, 0, -1, -2, -3 });
-		AA_Vec(-1, new int[3] { 2, 1, -2 });
-		AA_Vec(0, new int[3] { 1, -1, -2 });
-		AA_Vec(2, new int[2] { 1, 0 });
-		AA_Vec(3, new int[1] { 1 });
-		AA_Vec(4, new int[2] { 1, 0 });
+		AA_Vec(-4, new int[] { 1, 0, -1, -2, -3 });
+		AA_Vec(-3, new int[] { 1, -3 });
+		AA_Vec(-2, new int[] { 2, 0, -1, -2, -3 });
+		AA_Vec(-1, new int[] { 2, 1, -2 });
+		AA_Vec(0, new int[] { 1, -1, -2 });
+		AA_Vec(2, new int[] { 1, 0 });
+		AA_Vec(3, new int[] { 1 });
+		AA_Vec(4, new int[] { 1, 0 });
 	}
 
 	public override void YVec()
 	{
 		// Each YY_Vec call here holds one cell: (-2,1), (-1,-1) and (3,0).
-		YY_Vec(-2, new int[1] { 1 });
-		YY_Vec(-1, new int[1] { -1 });
-		YY_Vec(3, new int[1] { 0 });
+		YY_Vec(-2, new int[] { 1 });
+		YY_Vec(-1, new int[] { -1 });
+		YY_Vec(3, new int[] { 0 });
 	}
 
 	public override void OVec()

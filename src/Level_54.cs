@@ -15,26 +15,26 @@ public class Level_54 : LevelAll
 	{
 		// The A cells fall into three clusters: the upper left, the lower right near (1,-3) and
 		// (2,-2), and the top right at x 3 and 4.
-		AA_Vec(-4, new int[1] { 3 });
-		AA_Vec(-3, new int[3] { 3, 2, 1 });
-		AA_Vec(-2, new int[2] { 2, 1 });
-		AA_Vec(1, new int[1] { -3 });
-		AA_Vec(2, new int[2] { -2, -3 });
-		AA_Vec(3, new int[1] { 3 });
-		AA_Vec(4, new int[2] { 3, 2 });
+		AA_Vec(-4, new int[] { 3 });
+		AA_Vec(-3, new int[] { 3, 2, 1 });
+		AA_Vec(-2, new int[] { 2, 1 });
+		AA_Vec(1, new int[] { -3 });
+		AA_Vec(2, new int[] { -2, -3 });
+		AA_Vec(3, new int[] { 3 });
+		AA_Vec(4, new int[] { 3, 2 });
 	}
 
 	public override void TVec()
 	{
-		TT_Vec(3, new int[1] { -3 });
+		TT_Vec(3, new int[] { -3 });
 		// This T cell (4,4) is the single cell in the list for column 4.
-		TT_Vec(4, new int[1] { 4 });
+		TT_Vec(4, new int[] { 4 });
 	}
 
 	public override void YVec()
 	{
-		YY_Vec(1, new int[1] { -2 });
-		YY_Vec(3, new int[1] { 2 });
+		YY_Vec(1, new int[] { -2 });
+		YY_Vec(3, new int[] { 2 });
 	}
 
 	public override void OVec()

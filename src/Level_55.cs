@@ -7,7 +7,7 @@ public class Level_55 : LevelAll
 {
 	public override void ADDir()
 	{
-		AD_Dir(new Vector3[1] { new Vector3(0, 2)});
+		AD_Dir(new Vector3[] { new Vector3(0, 2)});
 	}
 
 	public override void PlayerVec()
@@ -20,32 +20,32 @@ public class Level_55 : LevelAll
 	{
 		// Column -4 matches column 4 except at y=-3. For example, column 4 adds (4,-3) where
 		// column -4 has none.
-		AA_Vec(-4, new int[6] { 4, 3, 2, 0, -2, -4 });
-		AA_Vec(-3, new int[4] { 3, 0, -3, -4 });
-		AA_Vec(-2, new int[2] { 4, -4 });
-		AA_Vec(0, new int[2] { -1, -2 });
-		AA_Vec(2, new int[2] { 4, -4 });
-		AA_Vec(3, new int[4] { 4, 3, 0, -3 });
-		AA_Vec(4, new int[6] { 4, 2, 0, -2, -3, -4 });
+		AA_Vec(-4, new int[] { 4, 3, 2, 0, -2, -4 });
+		AA_Vec(-3, new int[] { 3, 0, -3, -4 });
+		AA_Vec(-2, new int[] { 4, -4 });
+		AA_Vec(0, new int[] { -1, -2 });
+		AA_Vec(2, new int[] { 4, -4 });
+		AA_Vec(3, new int[] { 4, 3, 0, -3 });
+		AA_Vec(4, new int[] { 4, 2, 0, -2, -3, -4 });
 	}
 
 	public override void TVec()
 	{
 		// The four T cells lie near the corners: (-4,-3), (-3,4), (3,-4) and (4,3).
-		TT_Vec(-4, new int[1] { -3 });
-		TT_Vec(-3, new int[1] { 4 });
-		TT_Vec(3, new int[1] { -4 });
-		TT_Vec(4, new int[1] { 3 });
+		TT_Vec(-4, new int[] { -3 });
+		TT_Vec(-3, new int[] { 4 });
+		TT_Vec(3, new int[] { -4 });
+		TT_Vec(4, new int[] { 3 });
 	}
 
 	public override void YVec()
 	{
 		// The five Y cells fill row y=0 from x=-2 to x=2, one per call.
-		YY_Vec(-2, new int[1] {0});
-		YY_Vec(-1, new int[1] {0});
-		YY_Vec(0, new int[1] {0});
-		YY_Vec(1, new int[1] {0});
-		YY_Vec(2, new int[1] {0});
+		YY_Vec(-2, new int[] {0});
+		YY_Vec(-1, new int[] {0});
+		YY_Vec(0, new int[] {0});
+		YY_Vec(1, new int[] {0});
+		YY_Vec(2, new int[] {0});
 	}
 
 	public override void OVec()

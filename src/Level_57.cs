@@ -8,7 +8,7 @@ public class Level_57 : LevelAll
 	public override void ADDir()
 	{
 		// The array size 6 must stay equal to the six entries below.
-		AD_Dir(new Vector3[6] {
+		AD_Dir(new Vector3[] {
 			new Vector3(3, 0), new Vector3(2, 2), new Vector3(0, 1), new Vector3(1, -2), new Vector3(-5, -1), new Vector3(-1, 2)});
 	}
 
@@ -20,13 +20,13 @@ public class Level_57 : LevelAll
 
 	public override void AVec()
 	{
-		AA_Vec(-4, new int[4] { 2, 1, 0, -1 });
-		AA_Vec(-3, new int[2] { 1, 0 });
-		AA_Vec(-2, new int[5] { 2, 1, 0, -2, -3 });
-		AA_Vec(-1, new int[2] { -1, -3 });
-		AA_Vec(0, new int[3] { 0, -1, -3 });
-		AA_Vec(1, new int[3] { 1, -1, -3 });
-		AA_Vec(2, new int[5] { 1, 0, -1, -2, -3 });
+		AA_Vec(-4, new int[] { 2, 1, 0, -1 });
+		AA_Vec(-3, new int[] { 1, 0 });
+		AA_Vec(-2, new int[] { 2, 1, 0, -2, -3 });
+		AA_Vec(-1, new int[] { -1, -3 });
+		AA_Vec(0, new int[] { 0, -1, -3 });
+		AA_Vec(1, new int[] { 1, -1, -3 });
+		AA_Vec(2, new int[] { 1, 0, -1, -2, -3 });
 	}
 
 	public override void TVec()

@@ -7,7 +7,7 @@ public class Level_58 : LevelAll
 {
 	public override void ADDir()
 	{
-		AD_Dir(new Vector3[1] {new Vector3(-2, 3)});
+		AD_Dir(new Vector3[] {new Vector3(-2, 3)});
 	}
 
 	public override void PlayerVec()
@@ -19,30 +19,30 @@ public class Level_58 : LevelAll
 	public override void AVec()
 	{
 		// Column -4 skips y=-2, where the T cell (-4,-2) sits.
-		AA_Vec(-4, new int[4] { 0, -1, -3, -4 });
-		AA_Vec(-3, new int[4] { 2, 1, -1, -4 });
-		AA_Vec(-2, new int[5] { 2, 1, -1, -2, -4 });
-		AA_Vec(-1, new int[3] { -1, -3, -4 });
-		AA_Vec(0, new int[2] { -1, -4 });
-		AA_Vec(1, new int[3] { -1, -2, -3 });
-		AA_Vec(2, new int[2] { -1, -3 });
-		AA_Vec(3, new int[2] { -1, -2 });
+		AA_Vec(-4, new int[] { 0, -1, -3, -4 });
+		AA_Vec(-3, new int[] { 2, 1, -1, -4 });
+		AA_Vec(-2, new int[] { 2, 1, -1, -2, -4 });
+		AA_Vec(-1, new int[] { -1, -3, -4 });
+		AA_Vec(0, new int[] { -1, -4 });
+		AA_Vec(1, new int[] { -1, -2, -3 });
+		AA_Vec(2, new int[] { -1, -3 });
+		AA_Vec(3, new int[] { -1, -2 });
 	}
 
 	public override void TVec()
 	{
-		TT_Vec(-4, new int[1] { -2 });
-		TT_Vec(-1, new int[1] { 0 });
-		TT_Vec(0, new int[1] { -2 });
+		TT_Vec(-4, new int[] { -2 });
+		TT_Vec(-1, new int[] { 0 });
+		TT_Vec(0, new int[] { -2 });
 	}
 
 	public override void YVec()
 	{
 		// This gives the Y cells (-3,0), (-3,-2) and (-3,-3).
-		YY_Vec(-3, new int[3] { 0, -2,-3});
-		YY_Vec(-2, new int[2] { 0, -3 });
-		YY_Vec(0, new int[1] { -3 });
-		YY_Vec(2, new int[1] { -2 });
+		YY_Vec(-3, new int[] { 0, -2,-3});
+		YY_Vec(-2, new int[] { 0, -3 });
+		YY_Vec(0, new int[] { -3 });
+		YY_Vec(2, new int[] { -2 });
 	}
 
 	public override void OVec()

@@ -7,7 +7,7 @@ public class Level_59 : LevelAll
 {
 	public override void ADDir()
 	{
-		AD_Dir(new Vector3[2] { new Vector3(-3, 0), new Vector3(-2, 3) });
+		AD_Dir(new Vector3[] { new Vector3(-3, 0), new Vector3(-2, 3) });
 	}
 
 	public override void PlayerVec()
@@ -19,28 +19,28 @@ public class Level_59 : LevelAll
 	public override void AVec()
 	{
 		// The array size 3 must match the three entries. This gives (-3,-1), (-3,-2) and (-3,-3).
-		AA_Vec(-3, new int[3] { -1, -2 ,-3 });
-		AA_Vec(-2, new int[5] { 2, 1, 0, -1, -3 });
-		AA_Vec(-1, new int[4] { 2, 1, -2, -3 });
-		AA_Vec(0, new int[3] { 2, -2, -3 });
-		AA_Vec(1, new int[2] { -2, -4 });
-		AA_Vec(2, new int[5] { 1, 0, -1, -2, -3 });
-		AA_Vec(3, new int[1] { 1 });
-		AA_Vec(4, new int[2] { 1, 0 });
+		AA_Vec(-3, new int[] { -1, -2 ,-3 });
+		AA_Vec(-2, new int[] { 2, 1, 0, -1, -3 });
+		AA_Vec(-1, new int[] { 2, 1, -2, -3 });
+		AA_Vec(0, new int[] { 2, -2, -3 });
+		AA_Vec(1, new int[] { -2, -4 });
+		AA_Vec(2, new int[] { 1, 0, -1, -2, -3 });
+		AA_Vec(3, new int[] { 1 });
+		AA_Vec(4, new int[] { 1, 0 });
 	}
 
 	public override void YVec()
 	{
-		YY_Vec(-1, new int[2] { 0, -1 });
-		YY_Vec(0, new int[3] { 1, 0,-1 });
+		YY_Vec(-1, new int[] { 0, -1 });
+		YY_Vec(0, new int[] { 1, 0,-1 });
 		// This Y column holds (1,1), (1,0), (1,-1) and (1,-3). Column 1 of AVec holds (1,-2).
-		YY_Vec(1, new int[4] { 1, 0, -1, -3 });
+		YY_Vec(1, new int[] { 1, 0, -1, -3 });
 	}
 
 	public override void TVec()
 	{
 		// The only T cell is (1,2).
-		TT_Vec(1, new int[1] { 2 });
+		TT_Vec(1, new int[] { 2 });
 	}
 
 	public override void OVec()
