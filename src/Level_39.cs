@@ -1,7 +1,7 @@
 using UnityEngine;
 
 /// <summary>
-/// Level with no ADDir override, so the base class decides the direction points.
+/// Level with no ADDir override, so it has no hint.
 /// </summary>
 public class Level_39 : LevelAll
 {
